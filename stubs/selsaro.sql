@@ -1,0 +1,88 @@
+-- Stand-in for the SelsaRo database server, on MariaDB: the tables that the model's stored procedures
+-- work on, a few sample rows, and the procedures. Running it again resets the data.
+DROP DATABASE IF EXISTS selsaro;
+CREATE DATABASE selsaro CHARACTER SET utf8mb4;
+USE selsaro;
+
+CREATE TABLE client (
+  client_id DECIMAL(18,0) PRIMARY KEY,
+  name VARCHAR(255) NOT NULL,
+  city VARCHAR(255) NOT NULL,
+  net_id DECIMAL(18,0) NULL,
+  price_id INT NOT NULL
+);
+
+CREATE TABLE product (
+  product_id INT PRIMARY KEY,
+  name VARCHAR(255) NOT NULL,
+  manufacturer VARCHAR(255) NOT NULL,
+  ean VARCHAR(13),
+  life BOOL NOT NULL,
+  register_price VARCHAR(32),
+  nds DOUBLE,
+  series VARCHAR(64),
+  shelf_life VARCHAR(32),
+  certificate_number VARCHAR(64),
+  date_certificate_conformity VARCHAR(32),
+  produces_price DECIMAL(12,2),
+  cargo_customs_declaration VARCHAR(64),
+  quantity INT NOT NULL
+);
+
+CREATE TABLE price (
+  price_id INT,
+  product_id INT,
+  price DECIMAL(12,2) NOT NULL,
+  PRIMARY KEY (price_id, product_id)
+);
+
+CREATE TABLE fact (
+  fact_id INT AUTO_INCREMENT PRIMARY KEY,
+  date_create DATETIME NOT NULL,
+  client_id DECIMAL(18,0) NOT NULL,
+  price_id INT NOT NULL,
+  comment VARCHAR(255) NULL,
+  invoice_id DOUBLE NULL,
+  invoice_date DATETIME NULL
+);
+
+CREATE TABLE fact_product (
+  fact_id INT NOT NULL,
+  product_id INT NOT NULL,
+  `count` INT NOT NULL,
+  price DECIMAL(12,2) NOT NULL,
+  reserved INT NULL
+);
+
+INSERT INTO client VALUES
+  (100, 'Zdorovie pharmacy chain', 'Moscow', NULL, 1),
+  (101, 'Zdorovie pharmacy 1', 'Moscow', 100, 1),
+  (102, 'Zdorovie pharmacy 2', 'Tula', 100, 1),
+  (200, 'Lotos pharmacy', 'Kaluga', NULL, 1);
+
+INSERT INTO product VALUES
+  (1, 'Paracetamol 500 mg N20', 'Pharmstandard', '4601234567890', TRUE, '35.00', 10, 'PC0126', '2028-01-31',
+   'RU.001.PC0126', '2026-02-10', 30.00, '10130010/100226/0001234', 100000),
+  (2, 'Ibuprofen 200 mg N50', 'Biosintez', '4601234567891', FALSE, NULL, 10, 'IB0326', '2028-03-31',
+   'RU.002.IB0326', '2026-04-02', 95.50, NULL, 100000),
+  (3, 'Vitamin C 250 mg N100', 'Marbiopharm', '4601234567892', FALSE, NULL, 20, 'VC0526', '2027-05-31',
+   'RU.003.VC0526', '2026-06-15', 48.00, NULL, 100000),
+  (4, 'Insulin glargine 100 IU/ml 3 ml N5', 'Geropharm', '4601234567893', TRUE, '3100.00', 10, 'IG0826',
+   '2027-08-31', 'RU.004.IG0826', '2026-09-01', 2900.00, '10130010/010926/0005678', 5);
+
+INSERT INTO price VALUES (1, 1, 42.50), (1, 2, 120.00), (1, 3, 65.90), (1, 4, 3350.00);
+
+DELIMITER //
+
+CREATE PROCEDURE order_create(date_create DATETIME, client_id DECIMAL(18,0), price_id INT, comment VARCHAR(255))
+BEGIN
+  INSERT INTO fact (date_create, client_id, price_id, comment) VALUES (date_create, client_id, price_id, comment);
+  SELECT f.fact_id FROM fact f WHERE f.fact_id = LAST_INSERT_ID();
+END //
+
+CREATE PROCEDURE order_add_product(fact_id INT, product_id INT, `count` INT, price DECIMAL(12,2))
+BEGIN
+  INSERT INTO fact_product (fact_id, product_id, `count`, price) VALUES (fact_id, product_id, `count`, price);
+END //
+
+DELIMITER ;
