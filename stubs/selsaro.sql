@@ -85,4 +85,43 @@ BEGIN
   INSERT INTO fact_product (fact_id, product_id, `count`, price) VALUES (fact_id, product_id, `count`, price);
 END //
 
+CREATE PROCEDURE order_auto_reservation(fact_num INT)
+BEGIN
+  DECLARE done BOOL DEFAULT FALSE;
+  DECLARE line_product, line_count, taken INT;
+  DECLARE order_lines CURSOR FOR
+    SELECT fp.product_id, fp.`count` FROM fact_product fp WHERE fp.fact_id = fact_num AND fp.reserved IS NULL;
+  DECLARE CONTINUE HANDLER FOR NOT FOUND SET done = TRUE;
+  OPEN order_lines;
+  reserve: LOOP
+    FETCH order_lines INTO line_product, line_count;
+    IF done THEN LEAVE reserve; END IF;
+    SELECT LEAST(line_count, p.quantity) INTO taken FROM product p WHERE p.product_id = line_product;
+    UPDATE product p SET p.quantity = p.quantity - taken WHERE p.product_id = line_product;
+    UPDATE fact_product fp SET fp.reserved = taken
+      WHERE fp.fact_id = fact_num AND fp.product_id = line_product AND fp.reserved IS NULL LIMIT 1;
+  END LOOP;
+  CLOSE order_lines;
+  SELECT fp.product_id, CAST(fp.reserved AS DOUBLE) AS result_quantity FROM fact_product fp WHERE fp.fact_id = fact_num;
+END //
+
+CREATE PROCEDURE order_to_local(fact_num INT)
+BEGIN
+  UPDATE fact f SET f.invoice_id = f.fact_id, f.invoice_date = f.date_create
+    WHERE f.fact_id = fact_num AND f.invoice_id IS NULL;
+END //
+
+CREATE PROCEDURE order_dif_cost(factura INT)
+BEGIN
+  SELECT p.name AS `Название`, p.manufacturer AS `Фирма_производитель`, fp.`count` AS `Количество`,
+         fp.price AS `Заказанная_цена`, pr.price AS `Отпускная_цена`, p.product_id AS `Код_товара`,
+         ROUND((fp.price - pr.price) / pr.price * 100, 2) AS `Процент_завышения`, c.name AS `Клиент`, c.city AS `Город`
+    FROM fact f
+    JOIN fact_product fp ON fp.fact_id = f.fact_id
+    JOIN product p ON p.product_id = fp.product_id
+    JOIN price pr ON pr.price_id = f.price_id AND pr.product_id = fp.product_id
+    JOIN client c ON c.client_id = f.client_id
+   WHERE f.fact_id = factura AND fp.price <> pr.price;
+END //
+
 DELIMITER ;
