@@ -124,4 +124,30 @@ BEGIN
    WHERE f.fact_id = factura AND fp.price <> pr.price;
 END //
 
+CREATE PROCEDURE get_invoice(client_id DECIMAL(18,0), `date` DATETIME, forNetPharmacy BOOL)
+BEGIN
+  SELECT f.fact_id AS order_id, f.invoice_id, f.invoice_date, fp.product_id, fp.reserved AS `count`,
+         CAST(fp.price AS DOUBLE) AS price, p.nds, p.series, p.shelf_life, p.certificate_number,
+         p.date_certificate_conformity, p.produces_price, p.cargo_customs_declaration, p.ean, p.life,
+         p.register_price, CAST(ROUND(fp.price * (100 + p.nds) / 100, 2) AS DECIMAL(12,2)) AS price_with_Nds
+    FROM fact f
+    JOIN client c ON c.client_id = f.client_id
+    JOIN fact_product fp ON fp.fact_id = f.fact_id
+    JOIN product p ON p.product_id = fp.product_id
+   WHERE DATE(f.invoice_date) = DATE(`date`) AND fp.reserved > 0
+     AND (c.client_id = client_id OR forNetPharmacy AND c.net_id = client_id);
+END //
+
+CREATE PROCEDURE get_invoice_count(client_id DECIMAL(18,0), `date` DATETIME, forNetPharmacy BOOL)
+BEGIN
+  DECLARE invoices INT;
+  SELECT COUNT(DISTINCT f.invoice_id) INTO invoices
+    FROM fact f
+    JOIN client c ON c.client_id = f.client_id
+    JOIN fact_product fp ON fp.fact_id = f.fact_id
+   WHERE DATE(f.invoice_date) = DATE(`date`) AND fp.reserved > 0
+     AND (c.client_id = client_id OR forNetPharmacy AND c.net_id = client_id);
+  SELECT invoices;
+END //
+
 DELIMITER ;
