@@ -150,4 +150,23 @@ BEGIN
   SELECT invoices;
 END //
 
+CREATE PROCEDURE generate_client_price(client_code DECIMAL(18,0), outPath VARCHAR(1024), archivePath VARCHAR(1024))
+BEGIN
+  DECLARE price_list INT;
+  SELECT c.price_id INTO price_list FROM client c WHERE c.client_id = client_code;
+  IF price_list IS NOT NULL THEN
+    SET @price_query = CONCAT('SELECT p.product_id, p.name, p.manufacturer, pr.price FROM price pr ',
+      'JOIN product p ON p.product_id = pr.product_id WHERE pr.price_id = ', price_list, ' ORDER BY p.product_id INTO OUTFILE ');
+    SET @price_file = CONCAT(@price_query, QUOTE(outPath));
+    PREPARE price_file FROM @price_file;
+    EXECUTE price_file;
+    IF archivePath IS NOT NULL THEN
+      SET @price_file = CONCAT(@price_query, QUOTE(archivePath));
+      PREPARE price_file FROM @price_file;
+      EXECUTE price_file;
+    END IF;
+    DEALLOCATE PREPARE price_file;
+  END IF;
+END //
+
 DELIMITER ;
