@@ -96,7 +96,7 @@ BEGIN
   reserve: LOOP
     FETCH order_lines INTO line_product, line_count;
     IF done THEN LEAVE reserve; END IF;
-    SELECT LEAST(line_count, p.quantity) INTO taken FROM product p WHERE p.product_id = line_product;
+    SET taken = (SELECT LEAST(line_count, p.quantity) FROM product p WHERE p.product_id = line_product);
     UPDATE product p SET p.quantity = p.quantity - taken WHERE p.product_id = line_product;
     UPDATE fact_product fp SET fp.reserved = taken
       WHERE fp.fact_id = fact_num AND fp.product_id = line_product AND fp.reserved IS NULL LIMIT 1;
