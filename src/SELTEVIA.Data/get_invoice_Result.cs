@@ -35,7 +35,7 @@ namespace SELTEVIA.Data {
             set {
                 this.OnorderIdChanging(value);
                 this.ReportPropertyChanging("order_id");
-                this._order_id = ((int)(StructuralObject.SetValidValue(value)));
+                this._order_id = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("order_id");
                 this.OnorderIdChanged();
             }
@@ -98,7 +98,7 @@ namespace SELTEVIA.Data {
             set {
                 this.Onproduct_idChanging(value);
                 this.ReportPropertyChanging("product_id");
-                this._product_id = ((int)(StructuralObject.SetValidValue(value)));
+                this._product_id = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("product_id");
                 this.Onproduct_idChanged();
             }
