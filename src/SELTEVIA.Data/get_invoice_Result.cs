@@ -33,16 +33,16 @@ namespace SELTEVIA.Data {
                 return _order_id;
             }
             set {
-                this.OnorderIdChanging(value);
+                this.Onorder_idChanging(value);
                 this.ReportPropertyChanging("order_id");
                 this._order_id = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("order_id");
-                this.OnorderIdChanged();
+                this.Onorder_idChanged();
             }
         }
         private int _order_id;
-        partial void OnorderIdChanging(int value);
-        partial void OnorderIdChanged();
+        partial void Onorder_idChanging(int value);
+        partial void Onorder_idChanged();
         
         /// <summary>
         /// No Metadata Documentation available.
@@ -163,12 +163,12 @@ namespace SELTEVIA.Data {
                 this.ReportPropertyChanging("nds");
                 this._nds = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("nds");
-                this.OndsChanged();
+                this.OnndsChanged();
             }
         }
         private Nullable<double> _nds;
         partial void OnndsChanging(Nullable<double> value);
-        partial void OndsChanged();
+        partial void OnndsChanged();
         
         /// <summary>
         /// No Metadata Documentation available.
